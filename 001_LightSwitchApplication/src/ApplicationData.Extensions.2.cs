@@ -1,0 +1,13 @@
+using Microsoft.LightSwitch;
+using Microsoft.LightSwitch.Details;
+using Microsoft.LightSwitch.Client;
+using Microsoft.LightSwitch.Framework;
+using Microsoft.LightSwitch.Details.Framework.Base;
+
+
+namespace LightSwitchApplication
+{
+    public partial class ApplicationData
+    {
+    }
+}
