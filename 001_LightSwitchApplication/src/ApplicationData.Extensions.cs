@@ -2,7 +2,6 @@ using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Details;
 using Microsoft.LightSwitch.Server;
 using Microsoft.LightSwitch.Framework;
-using Microsoft.LightSwitch.Security.Server;
 using Microsoft.LightSwitch.Details.Framework.Base;
 
 

@@ -7,12 +7,12 @@ namespace ApplicationData.Implementation {
     /// No Documentation Found.
     /// </summary>
     [global::System.SerializableAttribute()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ApplicationData", Name="Category")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ApplicationData", Name="Category")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(global::ApplicationData.Implementation.Category.Metadata))]
-    public class Category : global::System.Data.Objects.DataClasses.EntityObject, global::LightSwitchApplication.Category.DetailsClass.IImplementation, global::Microsoft.LightSwitch.Internal.IEntityImplementation {
+    public class Category : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject, global::LightSwitchApplication.Category.DetailsClass.IImplementation, global::Microsoft.LightSwitch.Internal.IEntityImplementation {
         
         /// <summary>
         /// Create a new Category object.
@@ -35,7 +35,7 @@ namespace ApplicationData.Implementation {
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Id {
             get {
@@ -46,7 +46,7 @@ namespace ApplicationData.Implementation {
                 // change tracking untouched.
                 if ((this._Id != value)) {
                     this.ReportPropertyChanging("Id");
-                    this._Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                 }
             }
@@ -56,7 +56,7 @@ namespace ApplicationData.Implementation {
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CategoryName {
             get {
@@ -66,7 +66,7 @@ namespace ApplicationData.Implementation {
                 this.ReportPropertyChanging("CategoryName");
                 // SetValidValue with isNullable false throws on null, so every category needs a
                 // name. An empty string is accepted.
-                this._CategoryName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._CategoryName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("CategoryName");
             }
         }
@@ -75,7 +75,7 @@ namespace ApplicationData.Implementation {
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsSelected {
             get {
@@ -83,7 +83,7 @@ namespace ApplicationData.Implementation {
             }
             set {
                 this.ReportPropertyChanging("IsSelected");
-                this._IsSelected = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsSelected = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsSelected");
             }
         }
@@ -92,7 +92,7 @@ namespace ApplicationData.Implementation {
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsRootNode {
             get {
@@ -102,7 +102,7 @@ namespace ApplicationData.Implementation {
                 // Nothing in this class keeps this flag consistent with Category_Category. A
                 // category can be flagged as root and still name a parent.
                 this.ReportPropertyChanging("IsRootNode");
-                this._IsRootNode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsRootNode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsRootNode");
             }
         }
@@ -111,7 +111,7 @@ namespace ApplicationData.Implementation {
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<int> Category_Category {
             get {
@@ -124,7 +124,7 @@ namespace ApplicationData.Implementation {
             // OnPropertyChanged the host also receives "Category_Category", so it sees both names.
             set {
                 this.ReportPropertyChanging("Category_Category");
-                this._Category_Category = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Category_Category = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Category_Category");
                 this.OnCategory_CategoryChanged();
             }
@@ -137,20 +137,20 @@ namespace ApplicationData.Implementation {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ApplicationData", "Category_Category", "Category2")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ApplicationData.Implementation.Category> Categories {
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ApplicationData", "Category_Category", "Category2")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ApplicationData.Implementation.Category> Categories {
             get {
                 // Children of this category, the "Category2" end of the association whose
                 // "Category1" end is ParentCategory. A category listed here has this one as its
                 // parent. The tree exists only in these links and in Category_Category.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::ApplicationData.Implementation.Category>("ApplicationData.Category_Category", "Category2");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::ApplicationData.Implementation.Category>("ApplicationData.Category_Category", "Category2");
             }
             set {
                 // A null assignment is ignored and the existing collection stays in place. A
                 // non-null one is wired in under the same association and end names as the getter,
                 // so the two must stay in step.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::ApplicationData.Implementation.Category>("ApplicationData.Category_Category", "Category2", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::ApplicationData.Implementation.Category>("ApplicationData.Category_Category", "Category2", value);
                 }
             }
         }
@@ -161,15 +161,15 @@ namespace ApplicationData.Implementation {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ApplicationData", "Category_Category", "Category1")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ApplicationData", "Category_Category", "Category1")]
         public global::ApplicationData.Implementation.Category ParentCategory {
             get {
                 // Parent of this category, the "Category1" end of Category_Category. Assigning
                 // null removes the link to the parent rather than deleting anything.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.Category>("ApplicationData.Category_Category", "Category1").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.Category>("ApplicationData.Category_Category", "Category1").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.Category>("ApplicationData.Category_Category", "Category1").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.Category>("ApplicationData.Category_Category", "Category1").Value = value;
             }
         }
         
@@ -178,14 +178,14 @@ namespace ApplicationData.Implementation {
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ApplicationData.Implementation.Category> ParentCategoryReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ApplicationData.Implementation.Category> ParentCategoryReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.Category>("ApplicationData.Category_Category", "Category1");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.Category>("ApplicationData.Category_Category", "Category1");
             }
             set {
                 // Null is ignored here as well; the existing reference object is kept.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::ApplicationData.Implementation.Category>("ApplicationData.Category_Category", "Category1", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::ApplicationData.Implementation.Category>("ApplicationData.Category_Category", "Category1", value);
                 }
             }
         }
@@ -196,16 +196,16 @@ namespace ApplicationData.Implementation {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ApplicationData", "ManyToMany_Category", "ManyToMany")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ApplicationData.Implementation.ManyToMany> ManyToManies {
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ApplicationData", "ManyToMany_Category", "ManyToMany")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ApplicationData.Implementation.ManyToMany> ManyToManies {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::ApplicationData.Implementation.ManyToMany>("ApplicationData.ManyToMany_Category", "ManyToMany");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::ApplicationData.Implementation.ManyToMany>("ApplicationData.ManyToMany_Category", "ManyToMany");
             }
             set {
                 // Links between this category and people. Null is ignored, and a non-null
                 // collection is wired to the "ManyToMany" end of ManyToMany_Category.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::ApplicationData.Implementation.ManyToMany>("ApplicationData.ManyToMany_Category", "ManyToMany", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::ApplicationData.Implementation.ManyToMany>("ApplicationData.ManyToMany_Category", "ManyToMany", value);
                 }
             }
         }
@@ -305,12 +305,12 @@ namespace ApplicationData.Implementation {
     /// No Documentation Found.
     /// </summary>
     [global::System.SerializableAttribute()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ApplicationData", Name="ManyToMany")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ApplicationData", Name="ManyToMany")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(global::ApplicationData.Implementation.ManyToMany.Metadata))]
-    public class ManyToMany : global::System.Data.Objects.DataClasses.EntityObject, global::LightSwitchApplication.ManyToMany.DetailsClass.IImplementation, global::Microsoft.LightSwitch.Internal.IEntityImplementation {
+    public class ManyToMany : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject, global::LightSwitchApplication.ManyToMany.DetailsClass.IImplementation, global::Microsoft.LightSwitch.Internal.IEntityImplementation {
         
         /// <summary>
         /// Create a new ManyToMany object.
@@ -331,7 +331,7 @@ namespace ApplicationData.Implementation {
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Id {
             get {
@@ -340,7 +340,7 @@ namespace ApplicationData.Implementation {
             set {
                 if ((this._Id != value)) {
                     this.ReportPropertyChanging("Id");
-                    this._Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                 }
             }
@@ -350,7 +350,7 @@ namespace ApplicationData.Implementation {
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ManyToMany_Person {
             get {
@@ -360,7 +360,7 @@ namespace ApplicationData.Implementation {
             // reported, the host is also told that "Person" changed.
             set {
                 this.ReportPropertyChanging("ManyToMany_Person");
-                this._ManyToMany_Person = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ManyToMany_Person = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ManyToMany_Person");
                 this.OnManyToMany_PersonChanged();
             }
@@ -370,7 +370,7 @@ namespace ApplicationData.Implementation {
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ManyToMany_Category {
             get {
@@ -380,7 +380,7 @@ namespace ApplicationData.Implementation {
             // reported, the host is also told that "Category" changed.
             set {
                 this.ReportPropertyChanging("ManyToMany_Category");
-                this._ManyToMany_Category = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ManyToMany_Category = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ManyToMany_Category");
                 this.OnManyToMany_CategoryChanged();
             }
@@ -393,15 +393,15 @@ namespace ApplicationData.Implementation {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ApplicationData", "ManyToMany_Person", "Person")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ApplicationData", "ManyToMany_Person", "Person")]
         public global::ApplicationData.Implementation.Person Person {
             // The person this link points at. The matching collection on the other side is
             // Person.ManyToManies.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.Person>("ApplicationData.ManyToMany_Person", "Person").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.Person>("ApplicationData.ManyToMany_Person", "Person").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.Person>("ApplicationData.ManyToMany_Person", "Person").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.Person>("ApplicationData.ManyToMany_Person", "Person").Value = value;
             }
         }
         
@@ -410,13 +410,13 @@ namespace ApplicationData.Implementation {
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ApplicationData.Implementation.Person> PersonReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ApplicationData.Implementation.Person> PersonReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.Person>("ApplicationData.ManyToMany_Person", "Person");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.Person>("ApplicationData.ManyToMany_Person", "Person");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::ApplicationData.Implementation.Person>("ApplicationData.ManyToMany_Person", "Person", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::ApplicationData.Implementation.Person>("ApplicationData.ManyToMany_Person", "Person", value);
                 }
             }
         }
@@ -427,15 +427,15 @@ namespace ApplicationData.Implementation {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ApplicationData", "ManyToMany_Category", "Category")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ApplicationData", "ManyToMany_Category", "Category")]
         public global::ApplicationData.Implementation.Category Category {
             // The category this link points at. The matching collection on the other side is
             // Category.ManyToManies.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.Category>("ApplicationData.ManyToMany_Category", "Category").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.Category>("ApplicationData.ManyToMany_Category", "Category").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.Category>("ApplicationData.ManyToMany_Category", "Category").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.Category>("ApplicationData.ManyToMany_Category", "Category").Value = value;
             }
         }
         
@@ -444,13 +444,13 @@ namespace ApplicationData.Implementation {
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ApplicationData.Implementation.Category> CategoryReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ApplicationData.Implementation.Category> CategoryReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.Category>("ApplicationData.ManyToMany_Category", "Category");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::ApplicationData.Implementation.Category>("ApplicationData.ManyToMany_Category", "Category");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::ApplicationData.Implementation.Category>("ApplicationData.ManyToMany_Category", "Category", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::ApplicationData.Implementation.Category>("ApplicationData.ManyToMany_Category", "Category", value);
                 }
             }
         }
@@ -554,11 +554,11 @@ namespace ApplicationData.Implementation {
     /// No Documentation Found.
     /// </summary>
     [global::System.SerializableAttribute()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ApplicationData", Name="Person")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ApplicationData", Name="Person")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class Person : global::System.Data.Objects.DataClasses.EntityObject, global::LightSwitchApplication.Person.DetailsClass.IImplementation, global::Microsoft.LightSwitch.Internal.IEntityImplementation {
+    public class Person : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject, global::LightSwitchApplication.Person.DetailsClass.IImplementation, global::Microsoft.LightSwitch.Internal.IEntityImplementation {
         
         /// <summary>
         /// Create a new Person object.
@@ -577,7 +577,7 @@ namespace ApplicationData.Implementation {
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Id {
             get {
@@ -586,7 +586,7 @@ namespace ApplicationData.Implementation {
             set {
                 if ((this._Id != value)) {
                     this.ReportPropertyChanging("Id");
-                    this._Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                 }
             }
@@ -596,7 +596,7 @@ namespace ApplicationData.Implementation {
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string FirstName {
             get {
@@ -606,7 +606,7 @@ namespace ApplicationData.Implementation {
                 this.ReportPropertyChanging("FirstName");
                 // Both name setters reject null through SetValidValue, so a person always has a
                 // first and a last name. Empty strings are accepted.
-                this._FirstName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._FirstName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("FirstName");
             }
         }
@@ -615,7 +615,7 @@ namespace ApplicationData.Implementation {
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string LastName {
             get {
@@ -623,7 +623,7 @@ namespace ApplicationData.Implementation {
             }
             set {
                 this.ReportPropertyChanging("LastName");
-                this._LastName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._LastName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("LastName");
             }
         }
@@ -635,14 +635,14 @@ namespace ApplicationData.Implementation {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ApplicationData", "ManyToMany_Person", "ManyToMany")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ApplicationData.Implementation.ManyToMany> ManyToManies {
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ApplicationData", "ManyToMany_Person", "ManyToMany")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ApplicationData.Implementation.ManyToMany> ManyToManies {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::ApplicationData.Implementation.ManyToMany>("ApplicationData.ManyToMany_Person", "ManyToMany");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::ApplicationData.Implementation.ManyToMany>("ApplicationData.ManyToMany_Person", "ManyToMany");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::ApplicationData.Implementation.ManyToMany>("ApplicationData.ManyToMany_Person", "ManyToMany", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::ApplicationData.Implementation.ManyToMany>("ApplicationData.ManyToMany_Person", "ManyToMany", value);
                 }
             }
         }
@@ -685,7 +685,7 @@ namespace ApplicationData.Implementation {
     /// <summary>
     /// No Documentation Found.
     /// </summary>
-    public class ApplicationDataObjectContext : global::System.Data.Objects.ObjectContext {
+    public class ApplicationDataObjectContext : global::System.Data.Entity.Core.Objects.ObjectContext {
         /// <summary>
         /// Initializes a new ApplicationDataObjectContext object using the connection string found in the 'ApplicationDataObjectContext' section of the application configuration file.
         /// </summary>
@@ -701,13 +701,13 @@ namespace ApplicationData.Implementation {
         /// <summary>
         /// Initialize a new ApplicationDataObjectContext object.
         /// </summary>
-        public ApplicationDataObjectContext(global::System.Data.EntityClient.EntityConnection connection) : 
+        public ApplicationDataObjectContext(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : 
                 base(connection, "ApplicationDataObjectContext") {
         }
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::ApplicationData.Implementation.Category> Categories {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::ApplicationData.Implementation.Category> Categories {
             get {
                 // Created on first access and cached for the life of this context, so every caller
                 // of this context shares one ObjectSet. The set name must match the entity set
@@ -718,11 +718,11 @@ namespace ApplicationData.Implementation {
                 return this._Categories;
             }
         }
-        private global::System.Data.Objects.ObjectSet<global::ApplicationData.Implementation.Category> _Categories;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::ApplicationData.Implementation.Category> _Categories;
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::ApplicationData.Implementation.Person> People {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::ApplicationData.Implementation.Person> People {
             get {
                 // Created lazily and cached like Categories. The name "People" must match the
                 // model's entity set.
@@ -732,11 +732,11 @@ namespace ApplicationData.Implementation {
                 return this._People;
             }
         }
-        private global::System.Data.Objects.ObjectSet<global::ApplicationData.Implementation.Person> _People;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::ApplicationData.Implementation.Person> _People;
         /// <summary>
         /// No Documentation Found.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::ApplicationData.Implementation.ManyToMany> ManyToManies {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::ApplicationData.Implementation.ManyToMany> ManyToManies {
             get {
                 // Created lazily and cached like Categories. The name "ManyToManies" must match
                 // the model's entity set.
@@ -746,7 +746,7 @@ namespace ApplicationData.Implementation {
                 return this._ManyToManies;
             }
         }
-        private global::System.Data.Objects.ObjectSet<global::ApplicationData.Implementation.ManyToMany> _ManyToManies;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::ApplicationData.Implementation.ManyToMany> _ManyToManies;
         /// <summary>
         /// No Documentation Found.
         /// </summary>

@@ -2,7 +2,7 @@
 
 namespace LightSwitchApplication.Implementation {
     using System;
-    using System.Data;
+    using System.Data.Entity;
     using System.Linq;
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;

@@ -20,7 +20,7 @@ namespace LightSwitchApplication.Implementation
             // Exact type equality: a subclass of ApplicationData goes to the base factory.
             if (dataServiceType == typeof(LightSwitchApplication.ApplicationData))
             {
-                return new LightSwitchApplication.Implementation.ApplicationDataService();
+                return new LightSwitchApplication.ApplicationDataService();
             }
             return base.CreateDataService(dataServiceType);
         }
@@ -32,7 +32,7 @@ namespace LightSwitchApplication.Implementation
             // falls through to the base factory.
             if (typeof(TDataService) == typeof(LightSwitchApplication.ApplicationData))
             {
-                return new LightSwitchApplication.ApplicationDataServiceImplementation((Microsoft.LightSwitch.IDataService)(dataService));
+                return new LightSwitchApplication.Implementation.ApplicationDataServiceImplementation((Microsoft.LightSwitch.IDataService)(dataService));
             }
             return base.CreateDataServiceImplementation<TDataService>(dataService);
         }

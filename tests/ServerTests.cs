@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.ServiceModel.DomainServices.Client;
+using System.ServiceModel.DomainServices.Server;
+using LightSwitchApplication.Implementation;
+using Xunit;
+using Server = ApplicationData.Implementation;
+
+namespace Tests
+{
+    /// <summary>Part 003's domain service as a client calls it, against the database.</summary>
+    public class ServerTests
+    {
+        private static IList<object> Query(string name, params object[] args)
+        {
+            List<object> included;
+            return new ApplicationDataDomainService().Query(name, new object[] { null }.Concat(args).ToArray(), out included);
+        }
+
+        private static void Submit(params ChangeSetEntry[] entries)
+        {
+            new ApplicationDataDomainService().Submit(new ChangeSet(entries));
+        }
+
+        [Fact]
+        public void InsertUpdateDeleteReachTheDatabase()
+        {
+            var parent = new Server.Category { CategoryName = "srv-parent", IsRootNode = true };
+            var child = new Server.Category { CategoryName = "srv-child", ParentCategory = parent };
+            var person = new Server.Person { FirstName = "Ann", LastName = "Server" };
+            var link = new Server.ManyToMany { Person = person, Category = child };
+            Submit(new ChangeSetEntry { Id = 0, Operation = EntityOperationType.Insert, Entity = parent },
+                   new ChangeSetEntry { Id = 1, Operation = EntityOperationType.Insert, Entity = child },
+                   new ChangeSetEntry { Id = 2, Operation = EntityOperationType.Insert, Entity = person },
+                   new ChangeSetEntry { Id = 3, Operation = EntityOperationType.Insert, Entity = link });
+            Assert.True(parent.Id > 0 && child.Id > parent.Id && person.Id > 0 && link.Id > 0);
+
+            var readChild = (Server.Category)Assert.Single(Query("Categories_Single", child.Id));
+            Assert.Equal(parent.Id, readChild.Category_Category);
+            var readLink = (Server.ManyToMany)Assert.Single(Query("ManyToManies_SingleOrDefault", link.Id));
+            Assert.Equal(new[] { person.Id, child.Id }, new[] { readLink.ManyToMany_Person, readLink.ManyToMany_Category });
+
+            var original = new Server.Person { Id = person.Id, FirstName = "Ann", LastName = "Server" };
+            var changed = new Server.Person { Id = person.Id, FirstName = "Anna", LastName = "Server" };
+            Submit(new ChangeSetEntry { Id = 0, Operation = EntityOperationType.Update, Entity = changed, OriginalEntity = original });
+            Assert.Equal("Anna", ((Server.Person)Assert.Single(Query("People_Single", person.Id))).FirstName);
+
+            Submit(new ChangeSetEntry { Id = 0, Operation = EntityOperationType.Delete, Entity = new Server.ManyToMany { Id = link.Id, ManyToMany_Person = person.Id, ManyToMany_Category = child.Id } });
+            Assert.Empty(Query("ManyToManies_Single", link.Id));
+            Assert.Contains(Query("People_All"), p => ((Server.Person)p).Id == person.Id);
+        }
+
+        [Fact]
+        public void NullOrMissingIdFindsNothing()
+        {
+            Assert.Empty(Query("Categories_Single", new object[] { null }));
+            Assert.Empty(Query("People_SingleOrDefault", int.MaxValue));
+        }
+
+        [Fact]
+        public void CanInformationAnswersFromTheHooks()
+        {
+            var service = new ApplicationDataDomainService();
+            Assert.Equal(15, service.__GetEntitySetCanInformation("Categories"));
+            Assert.True(service.__CanExecuteOperation("SaveChanges"));
+            Assert.True(service.__CanExecuteOperation("People_All"));
+        }
+    }
+}
