@@ -302,6 +302,8 @@ namespace Microsoft.LightSwitch.Framework.Client
         }
 
         public static TApplication Current { get { return current; } }
+
+        IClientApplicationDetails IClientApplication.Details { get { return this.Details; } }
     }
 
     public abstract class ClientApplication<TApplication, TDetails, TDataWorkspace> : ClientApplication<TApplication, TDetails>, IApplication<TDataWorkspace>

@@ -52,6 +52,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         IEntityObject EntityObject { get; }
         IEntityImplementation Implementation { get; }
         EntityState EntityState { get; set; }
+        IDataService DataService { get; }
     }
 
     public abstract class EntityDetails<TEntity, TDetails> : IEntityDetailsCore, IEntityImplementationHost
@@ -66,6 +67,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         public IEntityImplementation Implementation { get; private set; }
         public EntityState EntityState { get; set; }
         public IEntityObject EntityObject { get { return this.Entity; } }
+        public IDataService DataService { get { return this.EntitySet.Details.DataService; } }
         public Threading.IDispatcher Dispatcher { get { return Microsoft.LightSwitch.Framework.Base.Runtime.Logic; } }
         public bool IsNewlyAdded { get { return this.EntityState == EntityState.Added; } }
         IEntityPropertySet IEntityDetails.Properties { get { return this.PropertySet; } }

@@ -202,7 +202,10 @@ namespace Microsoft.LightSwitch.Security
 
 namespace Microsoft.LightSwitch.Client
 {
-    public interface IClientApplication : IModule { }
+    public interface IClientApplication : IModule
+    {
+        Details.Client.IClientApplicationDetails Details { get; }
+    }
 
     public interface IScreenObject : INotifyPropertyChanged
     {
@@ -243,6 +246,8 @@ namespace Microsoft.LightSwitch.Details.Client
     public interface IClientApplicationDetails
     {
         void InvokeMethod(object method);
+        IEnumerable<ICommand> AllCommands { get; }
+        IList<Microsoft.LightSwitch.Client.IScreenObject> ActiveScreens { get; }
     }
 
     public interface IScreenDetails

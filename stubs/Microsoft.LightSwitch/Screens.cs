@@ -21,6 +21,12 @@ namespace Microsoft.LightSwitch.Framework.Client
         void Open();
     }
 
+    internal static class Selections
+    {
+        /// <summary>The collections whose selection the query being made has read.</summary>
+        [ThreadStatic] internal static List<object> Read;
+    }
+
     public abstract class ScreenObject<TScreen, TDetails> : ObjectWithDetails<TScreen, TDetails>, IScreenObject
         where TScreen : ScreenObject<TScreen, TDetails>
         where TDetails : Details.Framework.Client.ScreenDetails<TScreen, TDetails>, new()
@@ -50,7 +56,6 @@ namespace Microsoft.LightSwitch.Framework.Client
         private List<T> items;
         private T selectedItem;
         private IDataServiceQueryable query;
-        [ThreadStatic] internal static List<object> ReadSelections;
         internal readonly List<object> DependsOn = new List<object>();
 
         internal VisualCollection(Func<IDataServiceQueryable> createQuery, Action selectionChanged, Action<NotifyCollectionChangedEventArgs> collectionChanged, Action<bool> loaded)
@@ -79,7 +84,7 @@ namespace Microsoft.LightSwitch.Framework.Client
         {
             get
             {
-                ReadSelections?.Add(this);
+                Selections.Read?.Add(this);
                 return this.Items.Contains(this.selectedItem) ? this.selectedItem : null;
             }
             set
@@ -95,15 +100,15 @@ namespace Microsoft.LightSwitch.Framework.Client
         /// <summary>Runs the query again: no query gives no rows; the first row is selected.</summary>
         public void Load()
         {
-            var previous = ReadSelections;
-            ReadSelections = new List<object>();
+            var previous = Selections.Read;
+            Selections.Read = new List<object>();
             try
             {
                 this.query = this.createQuery();
                 this.DependsOn.Clear();
-                this.DependsOn.AddRange(ReadSelections);
+                this.DependsOn.AddRange(Selections.Read);
             }
-            finally { ReadSelections = previous; }
+            finally { Selections.Read = previous; }
             try
             {
                 this.items = this.query == null ? new List<T>() : this.query.Execute().Cast<T>().ToList();
