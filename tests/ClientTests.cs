@@ -2,8 +2,11 @@ using System;
 using System.ComponentModel.Composition.Hosting;
 using System.Linq;
 using LightSwitchApplication;
+using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Client;
 using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Tests
 {
@@ -50,6 +53,40 @@ namespace Tests
             Assert.Equal(child.Id, readLink.Category.Id);
             Assert.Null(again.People_SingleOrDefault(int.MaxValue));
             Assert.Throws<InvalidOperationException>(() => { again.Categories_Single(int.MaxValue); });
+        }
+    
+        [Fact]
+        public void ChangesAndDeletesSaveAndQueriesFilterAndInclude()
+        {
+            var data = ClientApp.NewWorkspace().ApplicationData;
+            Category root = data.Categories.AddNew();
+            root.CategoryName = "client-root";
+            root.IsRootNode = true;
+            Person person = data.People.AddNew();
+            person.FirstName = "Cy";
+            person.LastName = "Client";
+            data.SaveChanges();
+
+            var edit = ClientApp.NewWorkspace().ApplicationData;
+            Category category = edit.Categories_SingleOrDefault(root.Id);
+            category.CategoryName = "client-renamed";
+            edit.People_Single(person.Id).Delete();
+            edit.SaveChanges();
+
+            var read = ClientApp.NewWorkspace().ApplicationData;
+            Assert.Equal("client-renamed", read.Categories_Single(root.Id).CategoryName);
+            Assert.Null(read.People_SingleOrDefault(person.Id));
+            Assert.Contains(DataServiceQueryable.Where(read.Categories, c => c.IsRootNode).Execute().Cast<Category>(), c => c.Id == root.Id);
+            Assert.DoesNotContain(DataServiceQueryable.Where(read.Categories, c => !c.IsRootNode).Execute().Cast<Category>(), c => c.Id == root.Id);
+            ManyToMany link = DataServiceQueryable.Include(read.ManyToManies, "Category").First();
+            Assert.Equal(link.Category.Id, read.ManyToManies_Single(link.Id).Category.Id);
+            Assert.Null(read.ManyToManies_SingleOrDefault(int.MaxValue));
+        }
+
+        [Fact]
+        public void PermissionsListSecurityAdministration()
+        {
+            Assert.Equal(new[] { Permissions.SecurityAdministration }, Permissions.AllPermissions);
         }
     }
 }

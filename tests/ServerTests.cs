@@ -46,16 +46,36 @@ namespace Tests
             Submit(new ChangeSetEntry { Id = 0, Operation = EntityOperationType.Update, Entity = changed, OriginalEntity = original });
             Assert.Equal("Anna", ((Server.Person)Assert.Single(Query("People_Single", person.Id))).FirstName);
 
-            Submit(new ChangeSetEntry { Id = 0, Operation = EntityOperationType.Delete, Entity = new Server.ManyToMany { Id = link.Id, ManyToMany_Person = person.Id, ManyToMany_Category = child.Id } });
-            Assert.Empty(Query("ManyToManies_Single", link.Id));
-            Assert.Contains(Query("People_All"), p => ((Server.Person)p).Id == person.Id);
+            var moved = new Server.Category { Id = child.Id, CategoryName = "srv-moved", IsRootNode = true };
+            Submit(new ChangeSetEntry { Id = 0, Operation = EntityOperationType.Update, Entity = moved, OriginalEntity = readChild });
+            Assert.Null(((Server.Category)Assert.Single(Query("Categories_SingleOrDefault", child.Id))).Category_Category);
+            var relinked = new Server.ManyToMany { Id = link.Id, ManyToMany_Person = person.Id, ManyToMany_Category = parent.Id };
+            Submit(new ChangeSetEntry { Id = 0, Operation = EntityOperationType.Update, Entity = relinked, OriginalEntity = readLink });
+            Assert.Equal(parent.Id, ((Server.ManyToMany)Assert.Single(Query("ManyToManies_Single", link.Id))).ManyToMany_Category);
+
+            Submit(new ChangeSetEntry { Id = 0, Operation = EntityOperationType.Delete, Entity = new Server.ManyToMany { Id = link.Id, ManyToMany_Person = person.Id, ManyToMany_Category = parent.Id } },
+                   new ChangeSetEntry { Id = 1, Operation = EntityOperationType.Delete, Entity = new Server.Person { Id = person.Id, FirstName = "Anna", LastName = "Server" } },
+                   new ChangeSetEntry { Id = 2, Operation = EntityOperationType.Delete, Entity = new Server.Category { Id = child.Id, CategoryName = "srv-moved" } },
+                   new ChangeSetEntry { Id = 3, Operation = EntityOperationType.Delete, Entity = new Server.Category { Id = parent.Id, CategoryName = "srv-parent" } });
+            Assert.Empty(Query("ManyToManies_All").Cast<Server.ManyToMany>().Where(m => m.Id == link.Id));
+            Assert.Empty(Query("People_SingleOrDefault", person.Id));
+            Assert.DoesNotContain(Query("Categories_All"), c => ((Server.Category)c).Id == parent.Id || ((Server.Category)c).Id == child.Id);
         }
 
-        [Fact]
-        public void NullOrMissingIdFindsNothing()
+        [Theory]
+        [InlineData("Categories")]
+        [InlineData("People")]
+        [InlineData("ManyToManies")]
+        public void EachQueryOfEachSetRunsThroughItsHooks(string set)
         {
-            Assert.Empty(Query("Categories_Single", new object[] { null }));
-            Assert.Empty(Query("People_SingleOrDefault", int.MaxValue));
+            IList<object> all = Query(set + "_All");
+            Assert.NotEmpty(all);
+            object first = all[0];
+            int id = (int)first.GetType().GetProperty("Id").GetValue(first);
+            Assert.Same(first.GetType(), Assert.Single(Query(set + "_Single", id)).GetType());
+            Assert.Single(Query(set + "_SingleOrDefault", id));
+            Assert.Empty(Query(set + "_Single", new object[] { null }));
+            Assert.Empty(Query(set + "_SingleOrDefault", int.MaxValue));
         }
 
         [Fact]

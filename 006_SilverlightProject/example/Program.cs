@@ -16,7 +16,7 @@ namespace TreeExample
         {
             // Started as the shell starts it: the app's exports found in this program's folder.
             IClientApplication application = ClientRuntime.Start(new CompositionContainer(new DirectoryCatalog(AppDomain.CurrentDomain.BaseDirectory, "LightSwitchApplication.*.dll")));
-            ApplicationData data = ((DataWorkspace)((dynamic)application).CreateDataWorkspace()).ApplicationData;
+            var data = ((DataWorkspace)((dynamic)application).CreateDataWorkspace()).ApplicationData;
 
             Category category = data.Categories.Select(c => c.ParentCategory).FirstOrDefault(p => p != null);
             if (category == null)

@@ -255,6 +255,7 @@ namespace Microsoft.LightSwitch.Details.Client
         IDataWorkspace DataWorkspace { get; }
         IEnumerable<IScreenCollectionProperty> Collections { get; }
         void Save();
+        bool Close();
     }
 
     public interface IScreenCollectionProperty
@@ -264,6 +265,7 @@ namespace Microsoft.LightSwitch.Details.Client
         object SelectedItem { get; set; }
         Type ElementType { get; }
         object AddNew();
+        void Delete(object item);
         void Refresh();
     }
 }

@@ -137,14 +137,12 @@ namespace Microsoft.LightSwitch.Framework.Client
             return item;
         }
 
-        public void DeleteSelected()
+        public void Delete(T item)
         {
-            T item = this.SelectedItem;
-            if (item == null) return;
             ((IEntityObject)item).Details.Delete();
             this.Items.Remove(item);
             this.OnChanged(NotifyCollectionChangedAction.Remove, item);
-            this.SelectedItem = this.Items.FirstOrDefault();
+            if (item == this.selectedItem) this.SelectedItem = this.Items.FirstOrDefault();
         }
 
         private void OnChanged(NotifyCollectionChangedAction action, T item)
@@ -306,6 +304,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
         object IScreenCollectionProperty.SelectedItem { get { return this.Value.SelectedItem; } set { this.Value.SelectedItem = (TEntity)value; } }
         Type IScreenCollectionProperty.ElementType { get { return typeof(TEntity); } }
         object IScreenCollectionProperty.AddNew() { return this.Value.AddNew(); }
+        void IScreenCollectionProperty.Delete(object item) { this.Value.Delete((TEntity)item); }
         public void Refresh() { this.Value.Load(); }
 
         public sealed class Data : ScreenCollectionProperty<TScreen, TDetails, TEntity> { }

@@ -33,12 +33,13 @@ namespace Shell
             {
                 string[] words = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 if (words.Length == 0) continue;
-                if (words[0] == "quit") break;
+                if (words[0] == "quit" && (screen == null || screen.Details.Close())) break;
                 try
                 {
                     ICommand command = commands.FirstOrDefault(c => c.Name == words[0]);
                     if (command != null)
                     {
+                        if (screen != null && !screen.Details.Close()) throw new InvalidOperationException(screen.Name + " stays open.");
                         command.ExecutableObject.Execute();
                         screen = details.ActiveScreens.Last();
                     }
@@ -47,7 +48,7 @@ namespace Shell
                     else if (words[0] == "select") Collection(screen, words, 1).SelectedItem = Row(screen, words);
                     else if (words[0] == "add") Set(Collection(screen, words, 1).AddNew(), words.Skip(2));
                     else if (words[0] == "set") Set(Row(screen, words), words.Skip(3));
-                    else if (words[0] == "delete") ((IEntityObject)Row(screen, words)).Details.Delete();
+                    else if (words[0] == "delete") Collection(screen, words, 1).Delete(Row(screen, words));
                     else throw new ArgumentException("Unknown command " + words[0] + ".");
                     Print(screen, output);
                 }
@@ -91,7 +92,8 @@ namespace Shell
             {
                 IDataService data = ((IEntityDetailsCore)((IEntityObject)entity).Details).DataService;
                 string set = data.GetType().GetProperties().Single(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericArguments()[0] == type).Name;
-                return data.GetType().GetMethod(set + "_Single").Invoke(data, new object[] { (int?)int.Parse(text) });
+                return data.GetType().GetMethod(set + "_SingleOrDefault").Invoke(data, new object[] { (int?)int.Parse(text) })
+                    ?? throw new ArgumentException("No " + type.Name + " " + text + ".");
             }
             return Convert.ChangeType(text, Nullable.GetUnderlyingType(type) ?? type);
         }
