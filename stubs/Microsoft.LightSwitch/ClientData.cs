@@ -41,6 +41,11 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
             return entity;
         }
 
+        public void Discard(IEntityImplementation entity)
+        {
+            this.EntityContainer.Remove((Entity)entity);
+        }
+
         public void SaveChanges(IEnumerable<IEntityImplementation> added, IEnumerable<IEntityImplementation> modified, IEnumerable<IEntityImplementation> deleted)
         {
             this.SubmitChanges(added.Cast<Entity>(), modified.Cast<Entity>(), deleted.Cast<Entity>());

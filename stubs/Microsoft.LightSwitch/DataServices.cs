@@ -143,7 +143,7 @@ namespace Microsoft.LightSwitch.Framework
 
         public IEnumerator<T> GetEnumerator()
         {
-            return this.source().Where(e => ((IEntityDetailsCore)((IEntityObject)e).Details).EntityState != EntityState.Deleted).GetEnumerator();
+            return this.source().Where(e => ((IEntityDetailsCore)((IEntityObject)e).Details).EntityState < EntityState.Deleted).GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator() { return this.GetEnumerator(); }
@@ -206,10 +206,13 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         internal void SaveChanges()
         {
             List<IEntityDetailsCore> changed = this.Items().OfType<IEntitySetProperty>().SelectMany(p => p.Changed).ToList();
+            List<string> errors = changed.Where(d => d.EntityState == EntityState.Added || d.EntityState == EntityState.Modified).SelectMany(d => d.Validate()).ToList();
+            if (errors.Count > 0) throw new System.ComponentModel.DataAnnotations.ValidationException(string.Join(" ", errors));
             Func<EntityState, IEnumerable<IEntityImplementation>> of = s => changed.Where(d => d.EntityState == s).Select(d => d.Implementation).ToList();
             this.Implementation.SaveChanges(of(EntityState.Added), of(EntityState.Modified), of(EntityState.Deleted));
+            List<IEntityDetailsCore> gone = changed.Where(d => d.EntityState == EntityState.Deleted || d.EntityState == EntityState.Discarded).ToList();
             foreach (IEntityDetailsCore details in changed) details.EntityState = EntityState.Unchanged;
-            foreach (IEntitySetProperty set in this.Items().OfType<IEntitySetProperty>()) set.Forget(changed.Where(d => d.EntityState == EntityState.Deleted));
+            foreach (IEntitySetProperty set in this.Items().OfType<IEntitySetProperty>()) set.Forget(gone);
         }
     }
 

@@ -44,7 +44,7 @@ namespace Microsoft.LightSwitch.Framework.Base
 
 namespace Microsoft.LightSwitch.Details.Framework.Base
 {
-    public enum EntityState { Unchanged, Added, Modified, Deleted }
+    public enum EntityState { Unchanged, Added, Modified, Deleted, Discarded }
 
     /// <summary>What the data service needs of any entity's details.</summary>
     public interface IEntityDetailsCore : IEntityDetails
@@ -53,6 +53,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         IEntityImplementation Implementation { get; }
         EntityState EntityState { get; set; }
         IDataService DataService { get; }
+        IEnumerable<string> Validate();
     }
 
     public abstract class EntityDetails<TEntity, TDetails> : IEntityDetailsCore, IEntityImplementationHost
@@ -104,9 +105,26 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             finally { PendingImplementation = null; }
         }
 
+        /// <summary>A change the implementation reports; a reference property is refreshed through its entry.</summary>
         public void RaisePropertyChanged(string propertyName)
         {
+            foreach (EntryBase entry in EntryBase.For(typeof(TDetails)).Where(e => e.Name == propertyName))
+            {
+                if (entry.GetItem(this) is IRefreshable reference)
+                {
+                    reference.Refresh();
+                    return;
+                }
+            }
             this.Entity.OnPropertyChanged(propertyName);
+        }
+
+        /// <summary>The errors of the properties' validation, unless the entity may be saved with errors.</summary>
+        public IEnumerable<string> Validate()
+        {
+            var results = new EntityValidationResultsBuilder();
+            foreach (IValidatable property in EntryBase.For(typeof(TDetails)).Select(e => e.GetItem(this)).OfType<IValidatable>()) property.Validate(results);
+            return entityEntry.AllowSaveWithErrors(this.Entity) ? Enumerable.Empty<string>() : results.Errors;
         }
 
         internal void MarkModified()
@@ -114,9 +132,11 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Modified;
         }
 
+        /// <summary>Marks the entity deleted; one never saved is dropped from its data service instead.</summary>
         public void Delete()
         {
-            this.EntityState = EntityState.Deleted;
+            if (this.EntityState == EntityState.Added) this.EntitySet.Details.Implementation.Discard(this.Implementation);
+            this.EntityState = this.EntityState == EntityState.Added ? EntityState.Discarded : EntityState.Deleted;
         }
 
         internal TValue Wrap<TValue>(IEntityImplementation implementation) where TValue : class
@@ -209,7 +229,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public void RefreshNavigationProperty<TValue>(EntityReferenceProperty<TEntity, TDetails, TValue>.Entry entry, ref EntityReferenceProperty<TEntity, TDetails, TValue>.Data data)
         {
-            this.RaisePropertyChanged(entry.Name);
+            this.Entity.OnPropertyChanged(entry.Name);
         }
     }
 
@@ -235,7 +255,17 @@ namespace Microsoft.LightSwitch.Details.Framework
 
     public class EntityMethodSet<TEntity, TDetails> : DetailsItemSet { }
 
-    public class EntityStorageProperty<TEntity, TDetails, TValue> : DetailsItem, IEntityProperty
+    internal interface IValidatable
+    {
+        void Validate(EntityValidationResultsBuilder results);
+    }
+
+    internal interface IRefreshable
+    {
+        void Refresh();
+    }
+
+    public class EntityStorageProperty<TEntity, TDetails, TValue> : DetailsItem, IEntityProperty, IValidatable
         where TEntity : EntityObject<TEntity, TDetails>
         where TDetails : EntityDetails<TEntity, TDetails>, new()
     {
@@ -258,6 +288,7 @@ namespace Microsoft.LightSwitch.Details.Framework
         }
 
         object IEntityProperty.Value { get { return this.Value; } }
+        void IValidatable.Validate(EntityValidationResultsBuilder results) { this.TheEntry.Validate(this.Owner.Entity, results); }
 
         public sealed class Data : EntityStorageProperty<TEntity, TDetails, TValue> { }
 
@@ -281,7 +312,7 @@ namespace Microsoft.LightSwitch.Details.Framework
         }
     }
 
-    public class EntityReferenceProperty<TEntity, TDetails, TValue> : DetailsItem, IEntityProperty, IReferenceProperty
+    public class EntityReferenceProperty<TEntity, TDetails, TValue> : DetailsItem, IEntityProperty, IReferenceProperty, IValidatable, IRefreshable
         where TEntity : EntityObject<TEntity, TDetails>
         where TDetails : EntityDetails<TEntity, TDetails>, new()
     {
@@ -303,6 +334,8 @@ namespace Microsoft.LightSwitch.Details.Framework
 
         object IEntityProperty.Value { get { return this.Value; } }
         object IReferenceProperty.Value { get { return this.Value; } }
+        void IValidatable.Validate(EntityValidationResultsBuilder results) { this.TheEntry.Validate(this.Owner.Entity, results); }
+        void IRefreshable.Refresh() { this.TheEntry.Refresh(this.Owner); }
         public Type TargetType { get { return typeof(TValue); } }
 
         public sealed class Data : EntityReferenceProperty<TEntity, TDetails, TValue> { }

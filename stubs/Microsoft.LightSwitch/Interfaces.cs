@@ -98,6 +98,7 @@ namespace Microsoft.LightSwitch.Internal
     {
         IEnumerable<IEntityImplementation> ExecuteQuery(string queryName, object[] parameters);
         IEntityImplementation CreateEntity<TEntity>() where TEntity : class;
+        void Discard(IEntityImplementation entity);
         void SaveChanges(IEnumerable<IEntityImplementation> added, IEnumerable<IEntityImplementation> modified, IEnumerable<IEntityImplementation> deleted);
     }
 

@@ -205,6 +205,9 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
         {
             try
             {
+                var results = new ScreenValidationResultsBuilder();
+                foreach (IValidatableCollection collection in this.Collections.OfType<IValidatableCollection>()) collection.Validate(results);
+                if (results.Errors.Count > 0) throw new System.ComponentModel.DataAnnotations.ValidationException(string.Join(" ", results.Errors));
                 if (screenEntry.Saving(this.Screen)) return;
                 IEnumerable<IDataService> services = this.saveChangesTo.Count > 0 ? this.saveChangesTo : this.DataWorkspace.OpenDataServices;
                 foreach (IDataService service in services.ToList()) service.SaveChanges();
@@ -266,12 +269,17 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
     public class ScreenCommandSet<TScreen, TDetails> : DetailsItemSet { }
     public class ScreenMethodSet<TScreen, TDetails> : DetailsItemSet { }
 
+    internal interface IValidatableCollection
+    {
+        void Validate(ScreenValidationResultsBuilder results);
+    }
+
     internal interface IDependent
     {
         bool DependsOn(object collection);
     }
 
-    public class ScreenCollectionProperty<TScreen, TDetails, TEntity> : DetailsItem, IScreenCollectionProperty, IDependent
+    public class ScreenCollectionProperty<TScreen, TDetails, TEntity> : DetailsItem, IScreenCollectionProperty, IDependent, IValidatableCollection
         where TScreen : ScreenObject<TScreen, TDetails>
         where TDetails : ScreenDetails<TScreen, TDetails>, new()
         where TEntity : class
@@ -297,6 +305,8 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
                 return this.value;
             }
         }
+
+        void IValidatableCollection.Validate(ScreenValidationResultsBuilder results) { this.TheEntry.Validate(this.Owner.Screen, results); }
 
         bool IDependent.DependsOn(object collection) { return this.value != null && this.value.DependsOn.Contains(collection); }
 

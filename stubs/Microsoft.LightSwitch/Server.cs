@@ -347,6 +347,16 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             return entity;
         }
 
+        public void Discard(IEntityImplementation entity)
+        {
+            this.ObjectContext.Detach(entity);
+        }
+
+        internal object CreateObjectOf(Type type)
+        {
+            return this.CreateObject(type);
+        }
+
         public void SaveChanges(IEnumerable<IEntityImplementation> added, IEnumerable<IEntityImplementation> modified, IEnumerable<IEntityImplementation> deleted)
         {
             foreach (IEntityImplementation entity in deleted) this.ObjectContext.DeleteObject(entity);
@@ -448,6 +458,11 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
         protected bool CanExecuteOperation(string operationName)
         {
             using (ApplicationProvider.Enter(this.application)) return this.OperationEntry(operationName).CanExecute(this.DataService);
+        }
+
+        protected override object CreateEntityObject(Type type)
+        {
+            return ((DataServiceImplementation<TContext>)this.DataService.Details.Implementation).CreateObjectOf(type);
         }
 
         protected void DeleteEntity(object entity)

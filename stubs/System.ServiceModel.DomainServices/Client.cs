@@ -153,7 +153,7 @@ namespace System.ServiceModel.DomainServices.Client
             return existing;
         }
 
-        internal void Remove(Entity entity)
+        public void Remove(Entity entity)
         {
             this.GetEntitySet(entity.GetType()).Items.Remove(entity);
             entity.Container = null;

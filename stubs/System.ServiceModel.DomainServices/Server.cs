@@ -73,7 +73,12 @@ namespace System.ServiceModel.DomainServices.Server
             return results;
         }
 
-        protected virtual void LoadIncluded(object entity, string propertyName) { }
+        protected abstract void LoadIncluded(object entity, string propertyName);
+
+        protected virtual object CreateEntityObject(Type type)
+        {
+            return Activator.CreateInstance(type);
+        }
 
         public virtual object Invoke(string operationName, object[] parameters)
         {
@@ -84,7 +89,7 @@ namespace System.ServiceModel.DomainServices.Server
         public object CreateEntity(object source)
         {
             Type type = this.GetType().GetMethods().Where(m => m.Name == "Insert" + source.GetType().Name).Select(m => m.GetParameters()[0].ParameterType).Single();
-            object entity = Activator.CreateInstance(type);
+            object entity = this.CreateEntityObject(type);
             foreach (PropertyInfo p in Entity.DataMembers(source.GetType()))
             {
                 PropertyInfo target = type.GetProperty(p.Name);
@@ -111,10 +116,7 @@ namespace System.ServiceModel.DomainServices.Server
             this.GetType().GetMethod(name).Invoke(this, new[] { entry.Entity });
         }
 
-        protected virtual bool PersistChangeSet()
-        {
-            return true;
-        }
+        protected abstract bool PersistChangeSet();
     }
 }
 

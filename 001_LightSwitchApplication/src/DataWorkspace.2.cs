@@ -1,6 +1,0 @@
-namespace LightSwitchApplication
-{
-    public partial class DataWorkspace
-    {
-    }
-}
