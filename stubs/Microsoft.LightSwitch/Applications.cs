@@ -144,7 +144,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         protected IEnumerable<TItem> Items<TItem>()
         {
-            return EntryBase.For(typeof(TDetails)).Select(e => e.GetItem(this)).OfType<TItem>();
+            return EntryBase.ItemsOf(this).OfType<TItem>();
         }
     }
 

@@ -158,7 +158,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         new IDataServiceImplementation Implementation { get; set; }
         IEntityObject Wrap(IEntityImplementation implementation);
         EntitySet<T> GetEntitySetObject<T>();
-        EntitySet<T> GetEntitySet<T>() where T : class;
         IEnumerable<T> ExecuteQuery<T>(string queryName, object[] arguments);
     }
 
@@ -177,17 +176,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         private IEnumerable<DetailsItem> Items()
         {
-            return EntryBase.For(typeof(TDetails)).Select(e => e.GetItem(this));
+            return EntryBase.ItemsOf(this);
         }
 
         public EntitySet<T> GetEntitySetObject<T>()
         {
             return this.Items().OfType<DataServiceEntitySetProperty<TDataService, TDetails, T>>().Single().Value;
-        }
-
-        public EntitySet<T> GetEntitySet<T>() where T : class
-        {
-            return this.GetEntitySetObject<T>();
         }
 
         /// <summary>The entity object over an implementation entity, in the entity set that the type mapping gives it.</summary>
@@ -252,7 +246,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         /// <summary>The data services this workspace has opened.</summary>
         public IEnumerable<IDataService> DataServices
         {
-            get { return EntryBase.For(typeof(TDetails)).Select(e => e.GetItem(this)).OfType<IDataServiceProperty>().Where(p => p.IsOpen).Select(p => p.Service); }
+            get { return EntryBase.ItemsOf(this).OfType<IDataServiceProperty>().Where(p => p.IsOpen).Select(p => p.Service); }
         }
     }
 

@@ -45,6 +45,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public abstract DetailsItem GetItem(object details);
 
+        /// <summary>The properties, commands and methods of one details instance.</summary>
+        public static IEnumerable<DetailsItem> ItemsOf(object details)
+        {
+            return For(details.GetType()).Select(e => e.GetItem(details));
+        }
+
         /// <summary>The entries of a details class, in the order they were declared; their static holders are run first.</summary>
         public static IEnumerable<EntryBase> For(Type detailsType)
         {
@@ -102,7 +108,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         protected internal IEnumerable<DetailsItem> Items<TItem>() where TItem : class
         {
-            return EntryBase.For(this.DetailsObject.GetType()).Select(e => e.GetItem(this.DetailsObject)).Where(i => i is TItem);
+            return EntryBase.ItemsOf(this.DetailsObject).Where(i => i is TItem);
         }
 
         internal static TSet Create<TSet>(object details) where TSet : DetailsItemSet, new()

@@ -108,22 +108,15 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         /// <summary>A change the implementation reports; a reference property is refreshed through its entry.</summary>
         public void RaisePropertyChanged(string propertyName)
         {
-            foreach (EntryBase entry in EntryBase.For(typeof(TDetails)).Where(e => e.Name == propertyName))
-            {
-                if (entry.GetItem(this) is IRefreshable reference)
-                {
-                    reference.Refresh();
-                    return;
-                }
-            }
-            this.Entity.OnPropertyChanged(propertyName);
+            if (EntryBase.ItemsOf(this).FirstOrDefault(i => i.Name == propertyName) is IRefreshable reference) reference.Refresh();
+            else this.Entity.OnPropertyChanged(propertyName);
         }
 
         /// <summary>The errors of the properties' validation, unless the entity may be saved with errors.</summary>
         public IEnumerable<string> Validate()
         {
             var results = new EntityValidationResultsBuilder();
-            foreach (IValidatable property in EntryBase.For(typeof(TDetails)).Select(e => e.GetItem(this)).OfType<IValidatable>()) property.Validate(results);
+            foreach (IValidatable property in EntryBase.ItemsOf(this).OfType<IValidatable>()) property.Validate(results);
             return entityEntry.AllowSaveWithErrors(this.Entity) ? Enumerable.Empty<string>() : results.Errors;
         }
 
@@ -142,7 +135,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         internal TValue Wrap<TValue>(IEntityImplementation implementation) where TValue : class
         {
             if (implementation == null) return null;
-            return this.EntitySet.Details.DataServiceDetails.GetEntitySet<TValue>().Wrap(implementation);
+            return this.EntitySet.Details.DataServiceDetails.GetEntitySetObject<TValue>().Wrap(implementation);
         }
 
         public static TValue GetValue<TValue>(TEntity entity, EntityStorageProperty<TEntity, TDetails, TValue>.Entry entry)

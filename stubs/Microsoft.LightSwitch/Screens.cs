@@ -183,7 +183,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
 
         public IEnumerable<IScreenCollectionProperty> Collections
         {
-            get { return EntryBase.For(typeof(TDetails)).Select(e => e.GetItem(this)).OfType<IScreenCollectionProperty>(); }
+            get { return EntryBase.ItemsOf(this).OfType<IScreenCollectionProperty>(); }
         }
 
         /// <summary>Gives the screen its data workspace and runs InitializeDataWorkspace, Created, the collections' loads and Activated.</summary>
