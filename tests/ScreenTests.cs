@@ -68,12 +68,15 @@ namespace Tests
         [Fact]
         public void ShellTakesTypedCommandsAndReportsAMistake()
         {
+            int linked = NewLink("shell").Category.Id;
+            int row = ClientApp.NewWorkspace().ApplicationData.Categories.ToList().FindIndex(c => c.Id == linked) + 1;
             var output = new StringWriter();
-            Shell.Program.Run(new StringReader("ShowEditableCategoriesGrid\nadd Categories CategoryName=typed Colour=red\nadd Categories CategoryName=typed-in IsRootNode=true\nsave\nquit\n"), output);
+            Shell.Program.Run(new StringReader("ShowEditableCategoriesGrid\nadd Categories CategoryName=typed Colour=red\nadd Categories CategoryName=typed-in IsRootNode=true\nsave\ndelete Categories " + row + "\nsave\nquit\n"), output);
             string text = output.ToString();
             Assert.Contains("Commands: ShowEditableCategoriesGrid, ShowPersonAndCategory", text);
             Assert.Contains("error: Unknown property Colour.", text);
             Assert.Matches(@"\d+\. Id=[1-9]\d* CategoryName=typed-in IsSelected=False IsRootNode=True", text);
+            Assert.Contains("error: Cannot delete or update a parent row: a foreign key constraint fails", text);
         }
     }
 }

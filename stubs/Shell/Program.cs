@@ -54,7 +54,7 @@ namespace Shell
                 }
                 catch (Exception e)
                 {
-                    while (e is TargetInvocationException && e.InnerException != null) e = e.InnerException;
+                    while (e.InnerException != null) e = e.InnerException;
                     output.WriteLine("error: " + e.Message);
                 }
             }
