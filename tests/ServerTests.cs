@@ -68,6 +68,11 @@ namespace Tests
         [InlineData("ManyToManies")]
         public void EachQueryOfEachSetRunsThroughItsHooks(string set)
         {
+            var category = new Server.Category { CategoryName = "srv-query" };
+            var person = new Server.Person { FirstName = "Al", LastName = "Server" };
+            Submit(new ChangeSetEntry { Id = 0, Operation = EntityOperationType.Insert, Entity = category },
+                   new ChangeSetEntry { Id = 1, Operation = EntityOperationType.Insert, Entity = person },
+                   new ChangeSetEntry { Id = 2, Operation = EntityOperationType.Insert, Entity = new Server.ManyToMany { Person = person, Category = category } });
             IList<object> all = Query(set + "_All");
             Assert.NotEmpty(all);
             object first = all[0];
