@@ -70,11 +70,19 @@ namespace Tests
             var edit = ClientApp.NewWorkspace().ApplicationData;
             Category category = edit.Categories_SingleOrDefault(root.Id);
             category.CategoryName = "client-renamed";
+            Assert.Throws<InvalidOperationException>(() => category.Id = category.Id + 1);
+            Category newParent = edit.Categories.AddNew();
+            newParent.CategoryName = "client-new-parent";
+            category.ParentCategory = newParent;
+            Category dropped = edit.Categories.AddNew();
+            dropped.Delete();
+            dropped.Delete();
             edit.People_Single(person.Id).Delete();
             edit.SaveChanges();
 
             var read = ClientApp.NewWorkspace().ApplicationData;
             Assert.Equal("client-renamed", read.Categories_Single(root.Id).CategoryName);
+            Assert.Equal(newParent.Id, read.Categories_Single(root.Id).ParentCategory.Id);
             Assert.Null(read.People_SingleOrDefault(person.Id));
             Assert.Contains(DataServiceQueryable.Where(read.Categories, c => c.IsRootNode).Execute().Cast<Category>(), c => c.Id == root.Id);
             Assert.DoesNotContain(DataServiceQueryable.Where(read.Categories, c => !c.IsRootNode).Execute().Cast<Category>(), c => c.Id == root.Id);

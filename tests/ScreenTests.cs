@@ -49,6 +49,10 @@ namespace Tests
             Assert.Equal("first", Assert.Single(screen.ManyToManies).Category.CategoryName);
             screen.People.SelectedItem = screen.People.Single(p => p.Id == second.Person.Id);
             Assert.Equal(second.Id, Assert.Single(screen.ManyToManies).Id);
+            screen.ManyToManies.Delete(screen.ManyToManies.Single());
+            screen.People.SelectedItem = screen.People.Single(p => p.Id == first.Person.Id);
+            screen.People.SelectedItem = screen.People.Single(p => p.Id == second.Person.Id);
+            Assert.Empty(screen.ManyToManies);
             screen.People.SelectedItem = null;
             Assert.Empty(screen.ManyToManies);
         }
@@ -59,10 +63,14 @@ namespace Tests
             var screen = Open<EditableCategoriesGrid>("ShowEditableCategoriesGrid");
             Category added = screen.Categories.AddNew();
             added.CategoryName = "screen-added";
+            added.IsRootNode = true;
             added.ParentCategory = screen.Categories.First();
             screen.Details.Save();
             var reopened = Open<EditableCategoriesGrid>("ShowEditableCategoriesGrid");
             Assert.Equal(screen.Categories.First().Id, reopened.Categories.Single(c => c.Id == added.Id).ParentCategory.Id);
+            reopened.Categories.Delete(reopened.Categories.Single(c => c.Id == added.Id));
+            reopened.Details.Save();
+            Assert.DoesNotContain(reopened.CategoriesTree, c => c.Id == added.Id);
         }
 
         [Fact]
@@ -75,6 +83,7 @@ namespace Tests
             string text = output.ToString();
             Assert.Contains("Commands: ShowEditableCategoriesGrid, ShowPersonAndCategory", text);
             Assert.Contains("error: Unknown property Colour.", text);
+            Assert.DoesNotContain("Id=0 CategoryName=typed IsSelected", text);
             Assert.Matches(@"\d+\. Id=[1-9]\d* CategoryName=typed-in IsSelected=False IsRootNode=True", text);
             Assert.Contains("error: Cannot delete or update a parent row: a foreign key constraint fails", text);
         }

@@ -205,7 +205,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             Func<EntityState, IEnumerable<IEntityImplementation>> of = s => changed.Where(d => d.EntityState == s).Select(d => d.Implementation).ToList();
             this.Implementation.SaveChanges(of(EntityState.Added), of(EntityState.Modified), of(EntityState.Deleted));
             List<IEntityDetailsCore> gone = changed.Where(d => d.EntityState == EntityState.Deleted || d.EntityState == EntityState.Discarded).ToList();
-            foreach (IEntityDetailsCore details in changed) details.EntityState = EntityState.Unchanged;
+            foreach (IEntityDetailsCore details in changed.Except(gone)) details.EntityState = EntityState.Unchanged;
             foreach (IEntitySetProperty set in this.Items().OfType<IEntitySetProperty>()) set.Forget(gone);
         }
     }

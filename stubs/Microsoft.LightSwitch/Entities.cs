@@ -129,7 +129,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         public void Delete()
         {
             if (this.EntityState == EntityState.Added) this.EntitySet.Details.Implementation.Discard(this.Implementation);
-            this.EntityState = this.EntityState == EntityState.Added ? EntityState.Discarded : EntityState.Deleted;
+            this.EntityState = this.EntityState == EntityState.Added || this.EntityState == EntityState.Discarded ? EntityState.Discarded : EntityState.Deleted;
         }
 
         internal TValue Wrap<TValue>(IEntityImplementation implementation) where TValue : class

@@ -74,6 +74,7 @@ namespace Microsoft.LightSwitch.Framework.Client
             get
             {
                 if (this.items == null) this.Load();
+                this.items.RemoveAll(e => ((IEntityDetailsCore)((IEntityObject)e).Details).EntityState >= EntityState.Deleted);
                 return this.items;
             }
         }
@@ -122,7 +123,7 @@ namespace Microsoft.LightSwitch.Framework.Client
             this.collectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
             this.CollectionChanged?.Invoke(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
             this.loaded(true);
-            this.SelectedItem = this.items.FirstOrDefault();
+            this.SelectedItem = this.Items.FirstOrDefault();
         }
 
         /// <summary>Adds a new entity of the query's entity set and selects it.</summary>

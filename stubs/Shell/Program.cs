@@ -46,7 +46,12 @@ namespace Shell
                     else if (screen == null) throw new ArgumentException("Unknown command " + words[0] + ".");
                     else if (words[0] == "save") screen.Details.Save();
                     else if (words[0] == "select") Collection(screen, words, 1).SelectedItem = Row(screen, words);
-                    else if (words[0] == "add") Set(Collection(screen, words, 1).AddNew(), words.Skip(2));
+                    else if (words[0] == "add")
+                    {
+                        object row = Collection(screen, words, 1).AddNew();
+                        try { Set(row, words.Skip(2)); }
+                        catch { Collection(screen, words, 1).Delete(row); throw; }
+                    }
                     else if (words[0] == "set") Set(Row(screen, words), words.Skip(3));
                     else if (words[0] == "delete") Collection(screen, words, 1).Delete(Row(screen, words));
                     else throw new ArgumentException("Unknown command " + words[0] + ".");

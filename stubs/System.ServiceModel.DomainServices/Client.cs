@@ -58,6 +58,8 @@ namespace System.ServiceModel.DomainServices.Client
 
         protected void ValidateProperty(string propertyName, object value)
         {
+            EditableAttribute editable = this.GetType().GetProperty(propertyName).GetCustomAttribute<EditableAttribute>();
+            if (editable != null && !editable.AllowEdit && !(this.IsNew && editable.AllowInitialValue) && !this.IsLoading && this.Container != null) throw new InvalidOperationException(propertyName + " is read-only.");
             Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = propertyName });
         }
 

@@ -153,11 +153,13 @@ namespace System.ServiceModel.DomainServices.EntityFramework
 
     public static class ObjectContextExtensions
     {
-        /// <summary>Attaches the entity as modified, with the original's values as its baseline.</summary>
+        /// <summary>Attaches the entity, or takes the one an insert's graph already brought in, as modified, with the original's values as its baseline.</summary>
         public static void AttachAsModified<TEntity>(this ObjectSet<TEntity> objectSet, TEntity current, TEntity original) where TEntity : class
         {
-            objectSet.Attach(current);
-            ObjectStateEntry entry = objectSet.Context.ObjectStateManager.GetObjectStateEntry(current);
+            ObjectStateEntry entry;
+            if (objectSet.Context.ObjectStateManager.TryGetObjectStateEntry(current, out entry)) objectSet.Context.ObjectStateManager.ChangeObjectState(current, EntityState.Modified);
+            else objectSet.Attach(current);
+            entry = objectSet.Context.ObjectStateManager.GetObjectStateEntry(current);
             if (original != null) entry.ApplyOriginalValues(original);
             objectSet.Context.ObjectStateManager.ChangeObjectState(current, EntityState.Modified);
         }
