@@ -48,9 +48,10 @@ namespace Shell
                     else if (words[0] == "select") Collection(screen, words, 1).SelectedItem = Row(screen, words);
                     else if (words[0] == "add")
                     {
-                        object row = Collection(screen, words, 1).AddNew();
+                        IScreenCollectionProperty collection = Collection(screen, words, 1);
+                        object row = collection.AddNew();
                         try { Set(row, words.Skip(2)); }
-                        catch { Collection(screen, words, 1).Delete(row); throw; }
+                        catch { collection.Delete(row); throw; }
                     }
                     else if (words[0] == "set") Set(Row(screen, words), words.Skip(3));
                     else if (words[0] == "delete") Collection(screen, words, 1).Delete(Row(screen, words));
