@@ -9,7 +9,7 @@ using Server = ApplicationData.Implementation;
 
 namespace Tests
 {
-    /// <summary>Part 003's domain service as a client calls it, against the database.</summary>
+    /// <summary>The server data access's domain service as a client calls it, against the database.</summary>
     public class ServerTests
     {
         private static IList<object> Query(string name, params object[] args)

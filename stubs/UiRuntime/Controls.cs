@@ -1,4 +1,4 @@
-// Stands in for the browser plug-in's System.Windows.Controls types that part 006 uses:
+// Stands in for the browser plug-in's System.Windows.Controls types that SilverlightProject uses:
 // UserControl (with FrameworkElement.FindName), Grid and the sdk TreeView.
 using System.Collections.ObjectModel;
 using System.Windows.Markup;
