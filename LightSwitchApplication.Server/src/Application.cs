@@ -31,11 +31,8 @@ namespace LightSwitchApplication
         {
             get
             {
-                // The base Current is typed through the generic ServerApplication, so the double
-                // cast through object turns it into this sealed class. It yields whatever the
-                // framework holds as the current application, and it fails with an invalid cast if
-                // that object is of another type.
-                return ((Application)(object)(Microsoft.LightSwitch.Framework.Server.ServerApplication<Application, Application.DetailsClass>.Current));
+                // It yields whatever the framework holds as the current application.
+                return ((Application)(Microsoft.LightSwitch.Framework.Server.ServerApplication<Application, Application.DetailsClass>.Current));
             }
         }
 

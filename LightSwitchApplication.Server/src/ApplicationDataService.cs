@@ -38,9 +38,9 @@ namespace LightSwitchApplication
         private DataWorkspace DataWorkspace
         {
             // Details is cast to the generic DataServiceDetails to expose DataWorkspace, and then
-            // cast through object to the generated DataWorkspace type. This fails if the details
-            // object is not of that generic type.
-            get { return (DataWorkspace)(object)((Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<ApplicationData, ApplicationData.DetailsClass>)this.Details).DataWorkspace; }
+            // to the generated DataWorkspace type. This fails if the details object is not of that
+            // generic type.
+            get { return (DataWorkspace)((Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<ApplicationData, ApplicationData.DetailsClass>)this.Details).DataWorkspace; }
         }
 
         //
