@@ -36,9 +36,8 @@ namespace LightSwitchApplication
         {
             get
             {
-                // Application.Current is cast to the application's own type; the property hides
-                // the base member so screen code sees the typed version.
-                return ((global::LightSwitchApplication.Application)(global::LightSwitchApplication.Application.Current));
+                // The property hides the base member so screen code sees the typed application.
+                return global::LightSwitchApplication.Application.Current;
             }
         }
 
@@ -53,10 +52,9 @@ namespace LightSwitchApplication
         {
             get 
             {
-                // The double cast through object converts the framework's data workspace to this
-                // application's generated DataWorkspace type, which is needed to reach
-                // ApplicationData.
-                return ((global::LightSwitchApplication.DataWorkspace)(object)(((global::Microsoft.LightSwitch.Details.Client.IScreenDetails)(this.Details)).DataWorkspace));
+                // The cast converts the framework's data workspace to this application's generated
+                // DataWorkspace type, which is needed to reach ApplicationData.
+                return ((global::LightSwitchApplication.DataWorkspace)(((global::Microsoft.LightSwitch.Details.Client.IScreenDetails)(this.Details)).DataWorkspace));
             }
         }
 
@@ -210,19 +208,17 @@ namespace LightSwitchApplication
             /// </summary>
             private Microsoft.LightSwitch.IDataServiceQueryable CategoriesQuery()
             {
-                global::LightSwitchApplication.DataWorkspace dataWorkspace = this.Screen.DataWorkspace;
                 // Includes ParentCategory so each row's parent comes back in the same query,
                 // letting the grid show the parent column without a separate load per row.
-                return ((Microsoft.LightSwitch.IDataServiceQueryable)(Microsoft.LightSwitch.DataServiceQueryable.Include(((Microsoft.LightSwitch.IDataServiceQueryable<global::LightSwitchApplication.Category>)(dataWorkspace.ApplicationData.Categories)), "ParentCategory")));
+                return ((Microsoft.LightSwitch.IDataServiceQueryable)(Microsoft.LightSwitch.DataServiceQueryable.Include(((Microsoft.LightSwitch.IDataServiceQueryable<global::LightSwitchApplication.Category>)(this.Screen.DataWorkspace.ApplicationData.Categories)), "ParentCategory")));
             }
 
             private Microsoft.LightSwitch.IDataServiceQueryable CategoriesTreeQuery()
             {
-                global::LightSwitchApplication.DataWorkspace dataWorkspace = this.Screen.DataWorkspace;
-                // Only categories whose IsRootNode is exactly true are returned; a null or false
-                // value leaves the category out of the tree's top level, and children have to be
-                // reached through the roots.
-                return ((Microsoft.LightSwitch.IDataServiceQueryable)(Microsoft.LightSwitch.DataServiceQueryable.Where(((Microsoft.LightSwitch.IDataServiceQueryable<global::LightSwitchApplication.Category>)(dataWorkspace.ApplicationData.Categories)), c => (c.IsRootNode == true))));
+                // Only categories whose IsRootNode is true are returned; a false value leaves the
+                // category out of the tree's top level, and children have to be reached through the
+                // roots.
+                return ((Microsoft.LightSwitch.IDataServiceQueryable)(Microsoft.LightSwitch.DataServiceQueryable.Where(((Microsoft.LightSwitch.IDataServiceQueryable<global::LightSwitchApplication.Category>)(this.Screen.DataWorkspace.ApplicationData.Categories)), c => (c.IsRootNode == true))));
             }
 #pragma warning restore 1591
 
