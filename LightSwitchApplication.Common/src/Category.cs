@@ -274,8 +274,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        object item = this.GetItem(PropertySetProperties.Id);
-                        return item as Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, DetailsClass, int>;
+                        return this.GetItem(PropertySetProperties.Id) as Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, DetailsClass, int>;
                     }
                 }
 
@@ -286,8 +285,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        object item = this.GetItem(PropertySetProperties.CategoryName);
-                        return item as Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, DetailsClass, string>;
+                        return this.GetItem(PropertySetProperties.CategoryName) as Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, DetailsClass, string>;
                     }
                 }
 
@@ -298,8 +296,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        object item = this.GetItem(PropertySetProperties.IsSelected);
-                        return item as Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, DetailsClass, bool>;
+                        return this.GetItem(PropertySetProperties.IsSelected) as Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, DetailsClass, bool>;
                     }
                 }
 
@@ -310,8 +307,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        object item = this.GetItem(PropertySetProperties.IsRootNode);
-                        return item as Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, DetailsClass, bool>;
+                        return this.GetItem(PropertySetProperties.IsRootNode) as Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, DetailsClass, bool>;
                     }
                 }
 
@@ -322,8 +318,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        object item = this.GetItem(PropertySetProperties.Categories);
-                        return item as Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Category, DetailsClass, Category>;
+                        return this.GetItem(PropertySetProperties.Categories) as Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Category, DetailsClass, Category>;
                     }
                 }
 
@@ -334,8 +329,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        object item = this.GetItem(PropertySetProperties.ParentCategory);
-                        return item as Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Category, DetailsClass, Category>;
+                        return this.GetItem(PropertySetProperties.ParentCategory) as Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Category, DetailsClass, Category>;
                     }
                 }
 
@@ -346,8 +340,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        object item = this.GetItem(PropertySetProperties.ManyToManies);
-                        return item as Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Category, DetailsClass, ManyToMany>;
+                        return this.GetItem(PropertySetProperties.ManyToManies) as Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Category, DetailsClass, ManyToMany>;
                     }
                 }
             }
@@ -518,11 +511,7 @@ namespace LightSwitchApplication
 
                 private static void _ParentCategory_SetImplementationValue(DetailsClass details, LightSwitchApplication.Category value)
                 {
-                    DetailsClass target = details;
-                    Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Category, DetailsClass, Category>.Entry entry = DetailsClass.PropertySetProperties.ParentCategory;
-                    ref Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Category, DetailsClass, Category>.Data data = ref details._ParentCategory;
-                    System.Action<DetailsClass.IImplementation, Microsoft.LightSwitch.Internal.IEntityImplementation> setter = ((i, ev) => i.ParentCategory = ev);
-                    target.SetImplementationValue<Category, DetailsClass>(entry, ref data, setter, value);
+                    details.SetImplementationValue<Category, DetailsClass>(DetailsClass.PropertySetProperties.ParentCategory, ref details._ParentCategory, (i, ev) => i.ParentCategory = ev, value);
                 }
 
                 private static void _ParentCategory_Refresh(DetailsClass details)
