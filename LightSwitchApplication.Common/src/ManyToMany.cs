@@ -15,7 +15,7 @@ namespace LightSwitchApplication
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         public ManyToMany() : 
-                this((Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.ManyToMany>)null)
+                this(null)
         {
         }
         
@@ -134,7 +134,7 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.ManyToMany, LightSwitchApplication.ManyToMany.DetailsClass, int>.Entry item = LightSwitchApplication.ManyToMany.DetailsClass.PropertySetProperties.Id;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.ManyToMany, LightSwitchApplication.ManyToMany.DetailsClass, int>.Entry idEntry = LightSwitchApplication.ManyToMany.DetailsClass.PropertySetProperties.Id;
             }
             
             /// <summary>
@@ -276,19 +276,19 @@ namespace LightSwitchApplication
                 /// <summary>
                 /// Property stubs.
                 /// </summary>
-                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.ManyToMany.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.ManyToMany, LightSwitchApplication.ManyToMany.DetailsClass, int>.Data> newValueGetter, LightSwitchApplication.ManyToMany.DetailsClass details, object state)
+                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.ManyToMany.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.ManyToMany, LightSwitchApplication.ManyToMany.DetailsClass, int>.Data> callback, LightSwitchApplication.ManyToMany.DetailsClass details, object state)
                 {
-                    newValueGetter(details, ref details._Id, state);
+                    callback(details, ref details._Id, state);
                 }
                 
-                private static void _Person_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.ManyToMany.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.ManyToMany, LightSwitchApplication.ManyToMany.DetailsClass, LightSwitchApplication.Person>.Data> newValueGetter, LightSwitchApplication.ManyToMany.DetailsClass details, object state)
+                private static void _Person_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.ManyToMany.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.ManyToMany, LightSwitchApplication.ManyToMany.DetailsClass, LightSwitchApplication.Person>.Data> callback, LightSwitchApplication.ManyToMany.DetailsClass details, object state)
                 {
-                    newValueGetter(details, ref details._Person, state);
+                    callback(details, ref details._Person, state);
                 }
                 
-                private static void _Category_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.ManyToMany.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.ManyToMany, LightSwitchApplication.ManyToMany.DetailsClass, LightSwitchApplication.Category>.Data> newValueGetter, LightSwitchApplication.ManyToMany.DetailsClass details, object state)
+                private static void _Category_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.ManyToMany.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.ManyToMany, LightSwitchApplication.ManyToMany.DetailsClass, LightSwitchApplication.Category>.Data> callback, LightSwitchApplication.ManyToMany.DetailsClass details, object state)
                 {
-                    newValueGetter(details, ref details._Category, state);
+                    callback(details, ref details._Category, state);
                 }
                 
                 /// <summary>

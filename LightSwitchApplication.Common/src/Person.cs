@@ -428,17 +428,17 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 // The entity entry ties creation, the created hook and the save-with-errors rule
-                // to this type; the framework calls these lambdas instead of constructing Person
+                // to this type; the framework calls these methods instead of constructing Person
                 // directly.
                 __PersonEntry = new global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.Person, global::LightSwitchApplication.Person.DetailsClass>.Entry(
-                    _ => __Person_CreateNew(_),
-                    _ => __Person_Created(_),
-                    _ => __Person_AllowSaveWithErrors(_));
+                    __Person_CreateNew,
+                    __Person_Created,
+                    __Person_AllowSaveWithErrors);
 
                 // Reading one static field forces PropertySetProperties' static constructor to
                 // run, so every property entry exists before any Person details are used; removing
                 // this read can leave the entries null on first access.
-                var _PropertySetPropertiesId = DetailsClass.PropertySetProperties.Id;
+                var idEntry = DetailsClass.PropertySetProperties.Id;
             }
             
             private static global::LightSwitchApplication.Person __Person_CreateNew(global::Microsoft.LightSwitch.Framework.EntitySet<global::LightSwitchApplication.Person> es)
