@@ -110,14 +110,14 @@ namespace LightSwitchApplication.Implementation
         /// </summary>
         /// <param name="dataService">The ApplicationData data service.</param>
         public ApplicationData(Microsoft.LightSwitch.IDataService dataService) : 
-                base(dataService, (System.ServiceModel.DomainServices.Client.DomainClient)Microsoft.LightSwitch.ClientGenerated.Implementation.DomainContext.CreateWcfDomainClient<IApplicationDataContract>(new System.Uri("LightSwitchApplication-Implementation-ApplicationDataDomainService.svc", System.UriKind.Relative)))
+                base(dataService, Microsoft.LightSwitch.ClientGenerated.Implementation.DomainContext.CreateWcfDomainClient<IApplicationDataContract>(new System.Uri("LightSwitchApplication-Implementation-ApplicationDataDomainService.svc", System.UriKind.Relative)))
         {
         }
 
         /// <summary>
         /// An EntitySet representing Categories.
         /// </summary>
-        public System.ServiceModel.DomainServices.Client.EntitySet<Category> CategoryEntityList
+        public System.ServiceModel.DomainServices.Client.EntitySet<Category> Categories
         {
             get
             {
@@ -128,7 +128,7 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// An EntitySet representing People.
         /// </summary>
-        public System.ServiceModel.DomainServices.Client.EntitySet<Person> PersonEntityList
+        public System.ServiceModel.DomainServices.Client.EntitySet<Person> People
         {
             get
             {
@@ -139,7 +139,7 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// An EntitySet representing ManyToManies.
         /// </summary>
-        public System.ServiceModel.DomainServices.Client.EntitySet<ManyToMany> ManyToManyEntityList
+        public System.ServiceModel.DomainServices.Client.EntitySet<ManyToMany> ManyToManies
         {
             get
             {
