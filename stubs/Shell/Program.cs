@@ -45,16 +45,16 @@ namespace Shell
                     }
                     else if (screen == null) throw new ArgumentException("Unknown command " + words[0] + ".");
                     else if (words[0] == "save") screen.Details.Save();
-                    else if (words[0] == "select") Collection(screen, words, 1).SelectedItem = Row(screen, words);
+                    else if (words[0] == "select") Collection(screen, words).SelectedItem = Row(screen, words);
                     else if (words[0] == "add")
                     {
-                        IScreenCollectionProperty collection = Collection(screen, words, 1);
+                        IScreenCollectionProperty collection = Collection(screen, words);
                         object row = collection.AddNew();
                         try { Set(row, words.Skip(2)); }
                         catch { collection.Delete(row); throw; }
                     }
                     else if (words[0] == "set") Set(Row(screen, words), words.Skip(3));
-                    else if (words[0] == "delete") Collection(screen, words, 1).Delete(Row(screen, words));
+                    else if (words[0] == "delete") Collection(screen, words).Delete(Row(screen, words));
                     else throw new ArgumentException("Unknown command " + words[0] + ".");
                     Print(screen, output);
                 }
@@ -66,15 +66,15 @@ namespace Shell
             }
         }
 
-        private static IScreenCollectionProperty Collection(IScreenObject screen, string[] words, int minimum)
+        private static IScreenCollectionProperty Collection(IScreenObject screen, string[] words)
         {
-            if (words.Length <= minimum) throw new ArgumentException("Name a collection.");
+            if (words.Length < 2) throw new ArgumentException("Name a collection.");
             return screen.Details.Collections.SingleOrDefault(c => c.Name == words[1]) ?? throw new ArgumentException("Unknown collection " + words[1] + ".");
         }
 
         private static object Row(IScreenObject screen, string[] words)
         {
-            IList items = Collection(screen, words, 1).Items;
+            IList items = Collection(screen, words).Items;
             if (words.Length < 3 || !int.TryParse(words[2], out int n) || n < 1 || n > items.Count) throw new ArgumentException("No row " + (words.Length < 3 ? "given" : words[2]) + ".");
             return items[n - 1];
         }
