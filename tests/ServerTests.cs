@@ -14,8 +14,7 @@ namespace Tests
     {
         private static IList<object> Query(string name, params object[] args)
         {
-            List<object> included;
-            return new ApplicationDataDomainService().Query(name, new object[] { null }.Concat(args).ToArray(), out included);
+            return new ApplicationDataDomainService().Query(name, new object[] { null }.Concat(args).ToArray(), out _);
         }
 
         private static void Submit(params ChangeSetEntry[] entries)

@@ -73,7 +73,7 @@ namespace Microsoft.LightSwitch.Framework
             {
                 foreach (string path in this.includes)
                 {
-                    object unused = ((IEntityObject)result).Details.Properties[path].Value;
+                    _ = ((IEntityObject)result).Details.Properties[path].Value;
                 }
             }
             return results;

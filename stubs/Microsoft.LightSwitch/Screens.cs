@@ -130,7 +130,7 @@ namespace Microsoft.LightSwitch.Framework.Client
         public T AddNew()
         {
             if (this.query == null) throw new InvalidOperationException("The collection has no query to add to.");
-            var set = (EntitySet<T>)(this.query as EntitySet<T> ?? (object)((DataServiceQuery<T>)this.query).Set);
+            var set = this.query as EntitySet<T> ?? ((DataServiceQuery<T>)this.query).Set;
             T item = set.AddNew();
             this.Items.Add(item);
             this.OnChanged(NotifyCollectionChangedAction.Add, item);

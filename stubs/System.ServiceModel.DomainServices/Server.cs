@@ -140,8 +140,7 @@ namespace System.ServiceModel.DomainServices.EntityFramework
 
         protected override void LoadIncluded(object entity, string propertyName)
         {
-            ObjectStateEntry state;
-            if (this.ObjectContext.ObjectStateManager.TryGetObjectStateEntry(entity, out state)) this.ObjectContext.LoadProperty(entity, propertyName);
+            if (this.ObjectContext.ObjectStateManager.TryGetObjectStateEntry(entity, out _)) this.ObjectContext.LoadProperty(entity, propertyName);
         }
 
         protected override bool PersistChangeSet()
